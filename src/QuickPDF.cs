@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using MSScriptControl;
 namespace QuickQPHelp
 {
- class QuickPDF
+ public class QuickPDF
  {
   // *************************************************************
   // Function:           GetQuickPDFObject
